@@ -302,6 +302,78 @@ namespace Com.Phrase.Android.Sdk {
 		[global::Android.Runtime.Register ("onSuccess", "(Z)V", "GetOnSuccess_ZHandler:Com.Phrase.Android.Sdk.ITranslationsSyncCallbackInvoker, Phrase.Droid")]
 		void OnSuccess (bool p0);
 	}
+
+	/// <summary>
+	/// Wraps a Java object that implements the interface, and holds the handlers that Java reaches
+	/// when it calls onSuccess or onFailure on a managed implementation.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/phrase/android/sdk/TranslationsSyncCallback", DoNotGenerateAcw=true)]
+	internal partial class ITranslationsSyncCallbackInvoker : global::Java.Lang.Object, ITranslationsSyncCallback {
+		static readonly global::Java.Interop.JniPeerMembers _members_com_phrase_android_sdk_TranslationsSyncCallback =
+			new global::Android.Runtime.XAPeerMembers ("com/phrase/android/sdk/TranslationsSyncCallback", typeof (ITranslationsSyncCallbackInvoker));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members_com_phrase_android_sdk_TranslationsSyncCallback;
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override nint ThresholdClass => _members_com_phrase_android_sdk_TranslationsSyncCallback.JniPeerType.PeerReference.Handle;
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType => _members_com_phrase_android_sdk_TranslationsSyncCallback.ManagedPeerType;
+
+		public ITranslationsSyncCallbackInvoker (nint handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:Members annotated with 'RequiresUnreferencedCodeAttribute' require dynamic access otherwise can break the application.", Justification = "Library wrapper trimming is not configurable; the delegate type is populated at runtime by the Android runtime.")]
+		static global::System.Delegate? cb_onFailure;
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:Members annotated with 'RequiresUnreferencedCodeAttribute' require dynamic access otherwise can break the application.", Justification = "Library wrapper trimming is not configurable; the delegate type is populated at runtime by the Android runtime.")]
+		static global::System.Delegate GetOnFailureHandler ()
+		{
+			if (cb_onFailure == null)
+				cb_onFailure = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnFailure);
+			return cb_onFailure;
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:Members annotated with 'RequiresUnreferencedCodeAttribute' require dynamic access otherwise can break the application.", Justification = "Library wrapper trimming is not configurable; the delegate type is populated at runtime by the Android runtime.")]
+		static void n_OnFailure (nint jnienv, nint native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<Com.Phrase.Android.Sdk.ITranslationsSyncCallback> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			__this.OnFailure ();
+		}
+
+		public unsafe void OnFailure ()
+		{
+			_members_com_phrase_android_sdk_TranslationsSyncCallback.InstanceMethods.InvokeAbstractVoidMethod ("onFailure.()V", this, null);
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:Members annotated with 'RequiresUnreferencedCodeAttribute' require dynamic access otherwise can break the application.", Justification = "Library wrapper trimming is not configurable; the delegate type is populated at runtime by the Android runtime.")]
+		static global::System.Delegate? cb_onSuccess_Z;
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:Members annotated with 'RequiresUnreferencedCodeAttribute' require dynamic access otherwise can break the application.", Justification = "Library wrapper trimming is not configurable; the delegate type is populated at runtime by the Android runtime.")]
+		static global::System.Delegate GetOnSuccess_ZHandler ()
+		{
+			if (cb_onSuccess_Z == null)
+				cb_onSuccess_Z = global::Android.Runtime.JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_OnSuccess_Z);
+			return cb_onSuccess_Z;
+		}
+
+		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:Members annotated with 'RequiresUnreferencedCodeAttribute' require dynamic access otherwise can break the application.", Justification = "Library wrapper trimming is not configurable; the delegate type is populated at runtime by the Android runtime.")]
+		static void n_OnSuccess_Z (nint jnienv, nint native__this, bool p0)
+		{
+			var __this = global::Java.Lang.Object.GetObject<Com.Phrase.Android.Sdk.ITranslationsSyncCallback> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			__this.OnSuccess (p0);
+		}
+
+		public unsafe void OnSuccess (bool p0)
+		{
+			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
+			__args [0] = new global::Java.Interop.JniArgumentValue (p0);
+			_members_com_phrase_android_sdk_TranslationsSyncCallback.InstanceMethods.InvokeAbstractVoidMethod ("onSuccess.(Z)V", this, __args);
+		}
+	}
 }
 
 #pragma warning restore 1591
