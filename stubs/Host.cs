@@ -33,19 +33,19 @@ namespace Java.Interop {
 				throw new ArgumentException ($"no live local reference {handle}");
 		}
 
-		static object? Take (nint handle)
+		/// <summary>Reads a reference; with TransferLocalRef the reader owns it, and deletes it.</summary>
+		internal static object? Take (nint handle, JniHandleOwnership transfer = JniHandleOwnership.TransferLocalRef)
 		{
 			var value = Deref (handle);
-			DeleteLocalRef (handle);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				DeleteLocalRef (handle);
 			return value;
 		}
 
 		/// <summary>Binds a C# peer to the Java object behind handle; the peer keeps a global reference.</summary>
 		internal static nint Bind (Java.Lang.Object peer, nint handle, JniHandleOwnership transfer)
 		{
-			var value = Deref (handle)!;
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				DeleteLocalRef (handle);
+			var value = Take (handle, transfer)!;
 			peers.TryAdd (value, peer);
 			return NewGlobalRef (value);
 		}
@@ -191,13 +191,7 @@ namespace Android.Runtime {
 	public static class JNIEnv {
 		public static nint NewString (string? text) => Jvm.NewLocalRef (text);
 
-		public static string? GetString (nint handle, JniHandleOwnership transfer)
-		{
-			var text = (string?) Jvm.Deref (handle);
-			if (transfer == JniHandleOwnership.TransferLocalRef)
-				Jvm.DeleteLocalRef (handle);
-			return text;
-		}
+		public static string? GetString (nint handle, JniHandleOwnership transfer) => (string?) Jvm.Take (handle, transfer);
 
 		public static void DeleteLocalRef (nint handle) => Jvm.DeleteLocalRef (handle);
 
@@ -240,8 +234,7 @@ namespace Java.Lang {
 			if (handle == 0)
 				return null;
 			if (Jvm.Peer (Jvm.Deref (handle)!) is T peer) {
-				if (transfer == JniHandleOwnership.TransferLocalRef)
-					Jvm.DeleteLocalRef (handle);
+				Jvm.Take (handle, transfer);
 				return peer;
 			}
 			var type = typeof (T).IsInterface ? typeof (T).Assembly.GetType (typeof (T).GetCustomAttribute<RegisterAttribute> ()!.Connector!, true)! : typeof (T);
